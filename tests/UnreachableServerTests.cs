@@ -1,0 +1,43 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading.Tasks;
+using PSRS485NetWService.localhost;
+using Xunit;
+
+namespace PSRS485NetWService.Tests
+{
+    public class UnreachableServerTests
+    {
+        static Service ClientOnClosedPort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return new Service { Url = "http://localhost:" + port + "/Service.asmx" };
+        }
+
+        [Fact]
+        public void SyncCallThrowsWebException()
+        {
+            Assert.Throws<WebException>(() => ClientOnClosedPort().checkUserLoginParams("s", "b", "u", "p"));
+        }
+
+        [Fact]
+        public async Task AsyncCallReportsErrorThroughCompletedEvent()
+        {
+            var client = ClientOnClosedPort();
+            var state = new object();
+            var done = new TaskCompletionSource<checkUserLoginParamsCompletedEventArgs>();
+            client.checkUserLoginParamsCompleted += (sender, e) => done.TrySetResult(e);
+            client.checkUserLoginParamsAsync("s", "b", "u", "p", state);
+            Assert.Same(done.Task, await Task.WhenAny(done.Task, Task.Delay(30000)));
+            var args = await done.Task;
+            Assert.IsType<WebException>(args.Error);
+            Assert.Same(state, args.UserState);
+            Assert.Throws<TargetInvocationException>(() => args.Result);
+        }
+    }
+}
