@@ -16,11 +16,18 @@ namespace PSRS485NetWService.Tests
 
         public StubServer()
         {
+            prefix = FreePrefix();
+            listener = ServiceStub.Program.Start(prefix);
+        }
+
+        // A localhost prefix on a port where nothing listens.
+        public static string FreePrefix()
+        {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            prefix = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            listener = ServiceStub.Program.Start(prefix);
+            return "http://localhost:" + port + "/";
         }
 
         public Service Client()

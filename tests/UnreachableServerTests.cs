@@ -1,6 +1,4 @@
-using System;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading.Tasks;
 using PSRS485NetWService.localhost;
@@ -12,11 +10,7 @@ namespace PSRS485NetWService.Tests
     {
         static Service ClientOnClosedPort()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return new Service { Url = "http://localhost:" + port + "/Service.asmx" };
+            return new Service { Url = StubServer.FreePrefix() + "Service.asmx" };
         }
 
         [Fact]
