@@ -72,7 +72,6 @@ namespace ServiceStub
             var table = echo.Tables.Add(op);
             var row = table.NewRow();
             table.Rows.Add(row);
-            var pairs = new List<string>();
             foreach (var parameter in parameters)
             {
                 if (parameter.Descendants(Xs + "schema").Any())
@@ -85,13 +84,12 @@ namespace ServiceStub
                 string name = parameter.Name.LocalName;
                 table.Columns.Add(name, typeof(string));
                 row[name] = parameter.Value;
-                pairs.Add(name + "=" + parameter.Value);
             }
             object result;
             if (op == "HelloWorld")
                 result = "Hello World";
             else if (op == "generateHashCode")
-                result = string.Join(";", pairs);
+                result = string.Join(";", table.Columns.Cast<DataColumn>().Select(c => c.ColumnName + "=" + row[c]));
             else if (op.StartsWith("commonDefM"))
                 result = DataSetXml(echo);
             else
