@@ -52,6 +52,13 @@ namespace PSRS485NetWService.Tests
         }
 
         [Fact]
+        public void SpacesOnlyStringParameterArrivesUnchanged()
+        {
+            AssertEcho(server.Client().deleteTekneData("sc", 1, 2, "un", 3, "  "), "deleteTekneData",
+                "scode=sc;firmaNo=1;userId=2;userName=un;rowId=3;aciklama=  ");
+        }
+
+        [Fact]
         public void SaveTekneKart()
         {
             var response = server.Client().saveTekneKart("sc", 1, 2, "un", 3, "k4", 5, 6, 7, 8, OneRow("Kart", "no", "K-9"), "rm", 10, 11);

@@ -50,7 +50,7 @@ namespace ServiceStub
             XElement body;
             try
             {
-                var request = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
+                var request = XDocument.Load(context.Request.InputStream, LoadOptions.PreserveWhitespace).Root.Element(Soap + "Body").Elements().First();
                 body = Response(request.Name.LocalName, request.Elements().ToList());
             }
             catch (Exception e)
