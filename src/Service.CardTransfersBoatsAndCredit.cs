@@ -4,12 +4,11 @@ namespace PSRS485NetWService.localhost {
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// This is the first operation of the client, and every operation below follows the same
-        /// layout. The action URI, the request and response namespaces, literal use and wrapped
-        /// style together fix the SOAP message the service expects. With the wrapped style, each C#
-        /// parameter name becomes an element name inside the request wrapper. Renaming a parameter,
-        /// even only its case, therefore changes the wire format, and the service would receive
-        /// that value as missing.
+        /// Every operation of the client follows the same layout. The action URI, the request and
+        /// response namespaces, literal use and wrapped style together fix the SOAP message the
+        /// service expects. With the wrapped style, each C# parameter name becomes an element name
+        /// inside the request wrapper. Renaming a parameter, even only its case, therefore changes
+        /// the wire format, and the service would receive that value as missing.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/kartAktarimNakilKartResetKaydet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ResponseObj kartAktarimNakilKartResetKaydet(string scode, int firmaNo, int userId, string userName, string aktarimTuru, int aktarimMasterId, int kartResetDurum) {
@@ -83,7 +82,7 @@ namespace PSRS485NetWService.localhost {
         
         /// <summary>
         /// The master list of card transfers is read by row id and transfer type. The wire format
-        /// depends on these parameter names, as described for the first operation.
+        /// depends on these parameter names, as described for kartAktarimNakilKartResetKaydet.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getKartAktarimMasterDataList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ResponseObj getKartAktarimMasterDataList(string scode, int firmaNo, int userId, string userName, int rowId, string aktarimTuru) {
@@ -187,7 +186,7 @@ namespace PSRS485NetWService.localhost {
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/getDeviceTrackDataList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ResponseObj getDeviceTrackDataList(string scode, int firmaNo, int userId, string userName, System.Data.DataSet dsPrm) {
-            // dsPrm goes last in the request. A null DataSet is sent as an empty element rather
+            // dsPrm goes last in the request. A null DataSet is left out of the request rather
             // than rejected here.
             object[] results = this.Invoke("getDeviceTrackDataList", new object[] {
                         scode,
@@ -390,7 +389,7 @@ namespace PSRS485NetWService.localhost {
         }
         
         /// <summary>
-        /// The short overload forwards all thirteen values unchanged and adds a null userState. Any
+        /// The short overload forwards all fourteen values unchanged and adds a null userState. Any
         /// new parameter has to be added to all three methods.
         /// </summary>
         public void saveTekneKartAsync(string scode, int firmaNo, int userId, string userName, int islem, string kartId, int folio, int odemeTuru, int eKrediYuklenen, int sKrediYuklenen, System.Data.DataSet dsKartData, string remark, int kartLogIdBack, int krediYuklemeIdBack) {
